@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -37,6 +38,11 @@ namespace MW2_CFG_Menu_Maker_V3
         internal virtual TextBox Codz1 { get; set; }
         internal virtual TextBox KModz { get; set; }
         internal virtual TextBox TalkTime { get; set; }
+        internal virtual global::DevComponents.DotNetBar.ButtonX ButtonX3 { get; set; }
+        internal virtual global::DevComponents.DotNetBar.ButtonX ButtonX4 { get; set; }
+        internal virtual global::DevComponents.DotNetBar.ButtonX ButtonX5 { get; set; }
+        internal virtual global::DevComponents.DotNetBar.ButtonX ButtonX6 { get; set; }
+        internal virtual global::DevComponents.DotNetBar.ButtonX ButtonX7 { get; set; }
         
         private void ButtonX4_Click_1(object sender, EventArgs e)
         {
@@ -156,6 +162,62 @@ namespace MW2_CFG_Menu_Maker_V3
                 Codz6.Text = GameType.Text;
             }
             Interaction.MsgBox("Custom Text Modz Set!", MsgBoxStyle.OkOnly, null);
+        }
+
+        private void ButtonX1_Click(object sender, EventArgs e)
+        {
+            TextBox[] titles = new TextBox[] { SM1Tittle, SM2Tittle, SM3Tittle, SM4Tittle, SM5Tittle, SM6Tittle, SM7Tittle, SM8Tittle, SM9Tittle, SM10Tittle };
+            TextBox[] options = new TextBox[] { TextBox41, TextBox42, TextBox43, TextBox44, TextBox45, TextBox46, TextBox47, TextBox48, TextBox49, TextBox50, TextBox51, TextBox52, TextBox53, TextBox54, TextBox55, TextBox56, TextBox57, TextBox58, TextBox59, TextBox60, TextBox111, TextBox112, TextBox113, TextBox114, TextBox115, TextBox116, TextBox117, TextBox118, TextBox119, TextBox120, TextBox150, TextBox151, TextBox152, TextBox153, TextBox154, TextBox155, TextBox156, TextBox157, TextBox158, TextBox159, TextBox160, TextBox161, TextBox162, TextBox163, TextBox164, TextBox165, TextBox166, TextBox167, TextBox168, TextBox169, TextBox170, TextBox171, TextBox172, TextBox173, TextBox174, TextBox175, TextBox176, TextBox177, TextBox178, TextBox179, TextBox180, TextBox181, TextBox182, TextBox183, TextBox184, TextBox185, TextBox186, TextBox187, TextBox188, TextBox189, TextBox190, TextBox191, TextBox192, TextBox193, TextBox194, TextBox195, TextBox196, TextBox197, TextBox198, TextBox199 };
+            List<string> cfg = new List<string>();
+            cfg.Add("bind " + TextBox21.Text + " \"vstr main1\"");
+            cfg.Add("bind DPAD_UP \"vstr up\"");
+            cfg.Add("bind DPAD_DOWN \"vstr down\"");
+            cfg.Add("bind " + TextBox22.Text + " \"vstr select\"");
+            cfg.Add("bind " + TextBox200.Text + " \"vstr back\"");
+            List<int> menus = new List<int>();
+            for (int k = 0; k < titles.Length; k++)
+            {
+                if (Operators.CompareString(titles[k].Text, "", false) != 0)
+                {
+                    menus.Add(k);
+                }
+            }
+            for (int i = 0; i < menus.Count; i++)
+            {
+                cfg.Add(MenuLine("main", i, menus.Count) + "sm" + (menus[i] + 1) + "_1;say " + Colour2.Text + MainMenu.Text + " " + Colour1.Text + titles[menus[i]].Text + "\"");
+            }
+            for (int i = 0; i < menus.Count; i++)
+            {
+                string sm = "sm" + (menus[i] + 1) + "_";
+                List<int> named = new List<int>();
+                for (int box = 8 * menus[i]; box < 8 * menus[i] + 8; box += 2)
+                {
+                    if (Operators.CompareString(options[box].Text, "", false) != 0)
+                    {
+                        named.Add(box);
+                    }
+                }
+                for (int j = 0; j < named.Count; j++)
+                {
+                    cfg.Add(MenuLine(sm, j, named.Count) + sm + (j + 1) + "x;set back vstr main" + (i + 1) + ";say " + Colour2.Text + titles[menus[i]].Text + " " + Colour1.Text + options[named[j]].Text + "\"");
+                    cfg.Add("set " + sm + (j + 1) + "x \"" + options[named[j] + 1].Text + "\"");
+                }
+            }
+            foreach (TextBox mod in new TextBox[] { CustomShader, Codz1, Codz2, Codz3, Codz4, Codz5, Codz6, KModz })
+            {
+                if (Operators.CompareString(mod.Text, "", false) != 0)
+                {
+                    cfg.Add(mod.Text);
+                }
+            }
+            RichTextBox1.Lines = cfg.ToArray();
+            Interaction.MsgBox("Your CFG Has Been Created!", MsgBoxStyle.OkOnly, null);
+        }
+
+        // The head of a menu item: up from the first goes to the last, down from the last to the first.
+        private static string MenuLine(string menu, int index, int count)
+        {
+            return "set " + menu + (index + 1) + " \"set up vstr " + menu + ((index + count - 1) % count + 1) + ";set down vstr " + menu + ((index + 1) % count + 1) + ";set select vstr ";
         }
 
         private void ButtonX2_Click(object sender, EventArgs e)
