@@ -399,7 +399,7 @@ namespace MW2_CFG_Menu_Maker_V3
             this.TextBox198 = new global::System.Windows.Forms.TextBox();
             this.TextBox199 = new global::System.Windows.Forms.TextBox();
             this.ComboBox1 = new global::System.Windows.Forms.ComboBox();
-            this.Sex = new global::System.Windows.Forms.ComboBox();
+            this.TextColourComboBox = new global::System.Windows.Forms.ComboBox();
             this.ComboBox2 = new global::System.Windows.Forms.ComboBox();
             this.CheckBoxX3 = new global::DevComponents.DotNetBar.Controls.CheckBoxX();
             this.CheckBoxX4 = new global::DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -480,7 +480,7 @@ namespace MW2_CFG_Menu_Maker_V3
             this.Label124.Text = "Text Colour";
             this.Label125.Text = "Shader";
             this.ComboBox1.Items.AddRange(new object[] { "Black", "Red", "Green", "Yellow", "Blue", "Cyan", "Purple", "White" });
-            this.Sex.Items.AddRange(new object[] { "Black", "Red", "Green", "Yellow", "Blue", "Cyan", "Purple", "White" });
+            this.TextColourComboBox.Items.AddRange(new object[] { "Black", "Red", "Green", "Yellow", "Blue", "Cyan", "Purple", "White" });
             this.ComboBox2.Items.AddRange(new object[] { "Gold", "CheckerBoard", "Moveing Gold Shader" });
             this.ButtonX3.Text = "Set Menu Modz";
             this.ButtonX3.Click += new EventHandler(this.ButtonX3_Click_1);
@@ -517,7 +517,7 @@ namespace MW2_CFG_Menu_Maker_V3
             this.Codz5.Visible = false;
             this.Codz6.Visible = false;
             this.KModz.Visible = false;
-            this.CheckerShader.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label128, this.Label123, this.ComboBox1, this.Label124, this.Sex, this.Label125, this.ComboBox2, this.ButtonX3, this.Label129, this.CheckBoxX3, this.ErrorTittle, this.CheckBoxX4, this.ErrorText, this.CheckBoxX5, this.Blood, this.CheckBoxX6, this.BloodString, this.CheckBoxX7, this.MOTD, this.CheckBoxX8, this.GameType, this.ButtonX7, this.Label126, this.RichTextBox2, this.ButtonX6, this.Colour1, this.Colour2, this.GoldShader, this.Shader420, this.MoveingShader, this.TalkTime, this.CustomShader, this.Codz1, this.Codz2, this.Codz3, this.Codz4, this.Codz5, this.Codz6, this.KModz });
+            this.CheckerShader.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label128, this.Label123, this.ComboBox1, this.Label124, this.TextColourComboBox, this.Label125, this.ComboBox2, this.ButtonX3, this.Label129, this.CheckBoxX3, this.ErrorTittle, this.CheckBoxX4, this.ErrorText, this.CheckBoxX5, this.Blood, this.CheckBoxX6, this.BloodString, this.CheckBoxX7, this.MOTD, this.CheckBoxX8, this.GameType, this.ButtonX7, this.Label126, this.RichTextBox2, this.ButtonX6, this.Colour1, this.Colour2, this.GoldShader, this.Shader420, this.MoveingShader, this.TalkTime, this.CustomShader, this.Codz1, this.Codz2, this.Codz3, this.Codz4, this.Codz5, this.Codz6, this.KModz });
             this.RibbonTabItem1.Text = "Main Menu";
             this.RibbonTabItem1.Panel = this.RibbonPanel1;
             this.RibbonTabItem2.Text = "Sub Menu 1";

@@ -15,7 +15,7 @@ namespace MW2_CFG_Menu_Maker_V3
         internal virtual TextBox MoveingShader { get; set; }
         internal virtual TextBox CustomShader { get; set; }
         internal virtual ComboBox ComboBox1 { get; set; }
-        internal virtual ComboBox Sex { get; set; }
+        internal virtual ComboBox TextColourComboBox { get; set; }
         internal virtual RichTextBox RichTextBox2 { get; set; }
         internal virtual TextBox GameType { get; set; }
         internal virtual TextBox MOTD { get; set; }
@@ -88,35 +88,35 @@ namespace MW2_CFG_Menu_Maker_V3
             {
                 Colour1.Text = "^0> ^7";
             }
-            if (Operators.CompareString(Sex.Text, "Black", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Black", false) == 0)
             {
                 Colour2.Text = "^0";
             }
-            if (Operators.CompareString(Sex.Text, "Red", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Red", false) == 0)
             {
                 Colour2.Text = "^1";
             }
-            if (Operators.CompareString(Sex.Text, "Green", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Green", false) == 0)
             {
                 Colour2.Text = "^2";
             }
-            if (Operators.CompareString(Sex.Text, "Yellow", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Yellow", false) == 0)
             {
                 Colour2.Text = "^3";
             }
-            if (Operators.CompareString(Sex.Text, "Blue", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Blue", false) == 0)
             {
                 Colour2.Text = "^4";
             }
-            if (Operators.CompareString(Sex.Text, "Cyan", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Cyan", false) == 0)
             {
                 Colour2.Text = "^5";
             }
-            if (Operators.CompareString(Sex.Text, "Purple", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "Purple", false) == 0)
             {
                 Colour2.Text = "^6";
             }
-            if (Operators.CompareString(Sex.Text, "White", false) == 0)
+            if (Operators.CompareString(TextColourComboBox.Text, "White", false) == 0)
             {
                 Colour2.Text = "^7";
             }

@@ -107,7 +107,7 @@ public class Form1Tests : IDisposable
     public void SetMenuModzPicksColoursAndShader()
     {
         form.ComboBox1.Text = "Red";
-        form.Sex.Text = "Blue";
+        form.TextColourComboBox.Text = "Blue";
         form.ComboBox2.Text = "Gold";
         ClickClosingMsgBox(form.ButtonX3);
         Assert.Equal("^0> ^1", form.Colour1.Text);
