@@ -15,7 +15,7 @@ namespace MW2_CFG_Menu_Maker_V3
 
         internal virtual global::DevComponents.DotNetBar.RibbonTabItem RibbonTabItem2 { [DebuggerNonUserCode] get; [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode] set; }
 
-        internal virtual global::DevComponents.DotNetBar.RibbonPanel CheckerShader { [DebuggerNonUserCode] get; [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode] set; }
+        internal virtual global::DevComponents.DotNetBar.RibbonPanel RibbonPanel12 { [DebuggerNonUserCode] get; [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode] set; }
 
         internal virtual global::DevComponents.DotNetBar.RibbonPanel RibbonPanel11 { [DebuggerNonUserCode] get; [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode] set; }
 
@@ -241,7 +241,7 @@ namespace MW2_CFG_Menu_Maker_V3
             this.RibbonPanel9 = new global::DevComponents.DotNetBar.RibbonPanel();
             this.RibbonPanel10 = new global::DevComponents.DotNetBar.RibbonPanel();
             this.RibbonPanel11 = new global::DevComponents.DotNetBar.RibbonPanel();
-            this.CheckerShader = new global::DevComponents.DotNetBar.RibbonPanel();
+            this.RibbonPanel12 = new global::DevComponents.DotNetBar.RibbonPanel();
             this.RibbonTabItem1 = new global::DevComponents.DotNetBar.RibbonTabItem();
             this.RibbonTabItem2 = new global::DevComponents.DotNetBar.RibbonTabItem();
             this.RibbonTabItem3 = new global::DevComponents.DotNetBar.RibbonTabItem();
@@ -416,7 +416,7 @@ namespace MW2_CFG_Menu_Maker_V3
             this.Colour1 = new global::System.Windows.Forms.TextBox();
             this.Colour2 = new global::System.Windows.Forms.TextBox();
             this.GoldShader = new global::System.Windows.Forms.TextBox();
-            this.Shader420 = new global::System.Windows.Forms.TextBox();
+            this.CheckerShader = new global::System.Windows.Forms.TextBox();
             this.MoveingShader = new global::System.Windows.Forms.TextBox();
             this.TalkTime = new global::System.Windows.Forms.TextBox();
             this.CustomShader = new global::System.Windows.Forms.TextBox();
@@ -500,13 +500,13 @@ namespace MW2_CFG_Menu_Maker_V3
             this.Colour1.Text = "^0> ^7";
             this.Colour2.Text = "^7";
             this.GoldShader.Text = "set r_specularMap \"2\";set r_specularColorScale \"100\"";
-            this.Shader420.Text = "set r_lightMap \"0\";set r_colorMap \"3\"";
+            this.CheckerShader.Text = "set r_lightMap \"0\";set r_colorMap \"3\"";
             this.MoveingShader.Text = "set r_specularMap \"2\";set r_specularColorScale \"100\";set r_envMapOverride \"1\"";
             this.TalkTime.Text = "Welcome to the CFG Menu Maker";
             this.Colour1.Visible = false;
             this.Colour2.Visible = false;
             this.GoldShader.Visible = false;
-            this.Shader420.Visible = false;
+            this.CheckerShader.Visible = false;
             this.MoveingShader.Visible = false;
             this.TalkTime.Visible = false;
             this.CustomShader.Visible = false;
@@ -517,7 +517,7 @@ namespace MW2_CFG_Menu_Maker_V3
             this.Codz5.Visible = false;
             this.Codz6.Visible = false;
             this.KModz.Visible = false;
-            this.CheckerShader.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label128, this.Label123, this.ComboBox1, this.Label124, this.TextColourComboBox, this.Label125, this.ComboBox2, this.ButtonX3, this.Label129, this.CheckBoxX3, this.ErrorTittle, this.CheckBoxX4, this.ErrorText, this.CheckBoxX5, this.Blood, this.CheckBoxX6, this.BloodString, this.CheckBoxX7, this.MOTD, this.CheckBoxX8, this.GameType, this.ButtonX7, this.Label126, this.RichTextBox2, this.ButtonX6, this.Colour1, this.Colour2, this.GoldShader, this.Shader420, this.MoveingShader, this.TalkTime, this.CustomShader, this.Codz1, this.Codz2, this.Codz3, this.Codz4, this.Codz5, this.Codz6, this.KModz });
+            this.RibbonPanel12.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label128, this.Label123, this.ComboBox1, this.Label124, this.TextColourComboBox, this.Label125, this.ComboBox2, this.ButtonX3, this.Label129, this.CheckBoxX3, this.ErrorTittle, this.CheckBoxX4, this.ErrorText, this.CheckBoxX5, this.Blood, this.CheckBoxX6, this.BloodString, this.CheckBoxX7, this.MOTD, this.CheckBoxX8, this.GameType, this.ButtonX7, this.Label126, this.RichTextBox2, this.ButtonX6, this.Colour1, this.Colour2, this.GoldShader, this.CheckerShader, this.MoveingShader, this.TalkTime, this.CustomShader, this.Codz1, this.Codz2, this.Codz3, this.Codz4, this.Codz5, this.Codz6, this.KModz });
             this.RibbonTabItem1.Text = "Main Menu";
             this.RibbonTabItem1.Panel = this.RibbonPanel1;
             this.RibbonTabItem2.Text = "Sub Menu 1";
@@ -541,8 +541,8 @@ namespace MW2_CFG_Menu_Maker_V3
             this.RibbonTabItem11.Text = "Sub Menu 10";
             this.RibbonTabItem11.Panel = this.RibbonPanel11;
             this.RibbonTabItem12.Text = "Modz";
-            this.RibbonTabItem12.Panel = this.CheckerShader;
-            this.RibbonControl1.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.RibbonPanel1, this.RibbonPanel2, this.RibbonPanel3, this.RibbonPanel4, this.RibbonPanel5, this.RibbonPanel6, this.RibbonPanel7, this.RibbonPanel8, this.RibbonPanel9, this.RibbonPanel10, this.RibbonPanel11, this.CheckerShader });
+            this.RibbonTabItem12.Panel = this.RibbonPanel12;
+            this.RibbonControl1.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.RibbonPanel1, this.RibbonPanel2, this.RibbonPanel3, this.RibbonPanel4, this.RibbonPanel5, this.RibbonPanel6, this.RibbonPanel7, this.RibbonPanel8, this.RibbonPanel9, this.RibbonPanel10, this.RibbonPanel11, this.RibbonPanel12 });
             this.RibbonControl1.Items.AddRange(new global::DevComponents.DotNetBar.RibbonTabItem[] { this.RibbonTabItem1, this.RibbonTabItem2, this.RibbonTabItem3, this.RibbonTabItem4, this.RibbonTabItem5, this.RibbonTabItem6, this.RibbonTabItem7, this.RibbonTabItem8, this.RibbonTabItem9, this.RibbonTabItem10, this.RibbonTabItem11, this.RibbonTabItem12 });
             this.ButtonX1.Text = "Create CFG";
             this.ButtonX1.Location = new global::System.Drawing.Point(12, 270);

@@ -10,7 +10,7 @@ namespace MW2_CFG_Menu_Maker_V3
     {
         internal virtual TextBox Colour2 { get; set; }
         internal virtual TextBox Colour1 { get; set; }
-        internal virtual TextBox Shader420 { get; set; }
+        internal virtual TextBox CheckerShader { get; set; }
         internal virtual TextBox GoldShader { get; set; }
         internal virtual TextBox MoveingShader { get; set; }
         internal virtual TextBox CustomShader { get; set; }
@@ -126,7 +126,7 @@ namespace MW2_CFG_Menu_Maker_V3
             }
             if (Operators.CompareString(ComboBox2.Text, "CheckerBoard", false) == 0)
             {
-                CustomShader.Text = Shader420.Text;
+                CustomShader.Text = CheckerShader.Text;
             }
             if (Operators.CompareString(ComboBox2.Text, "Moveing Gold Shader", false) == 0)
             {
