@@ -111,17 +111,14 @@ namespace MW2_CFG_Menu_Maker_V3
             [DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.ButtonX2_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this._ButtonX2;
-                if (buttonX != null)
+                if (this._ButtonX2 != null)
                 {
-                    buttonX.Click -= value2;
+                    this._ButtonX2.Click -= new EventHandler(this.ButtonX2_Click);
                 }
                 this._ButtonX2 = value;
-                buttonX = this._ButtonX2;
-                if (buttonX != null)
+                if (this._ButtonX2 != null)
                 {
-                    buttonX.Click += value2;
+                    this._ButtonX2.Click += new EventHandler(this.ButtonX2_Click);
                 }
             }
         }
@@ -138,17 +135,14 @@ namespace MW2_CFG_Menu_Maker_V3
             [DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = new EventHandler(this.ButtonX1_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this._ButtonX1;
-                if (buttonX != null)
+                if (this._ButtonX1 != null)
                 {
-                    buttonX.Click -= value2;
+                    this._ButtonX1.Click -= new EventHandler(this.ButtonX1_Click);
                 }
                 this._ButtonX1 = value;
-                buttonX = this._ButtonX1;
-                if (buttonX != null)
+                if (this._ButtonX1 != null)
                 {
-                    buttonX.Click += value2;
+                    this._ButtonX1.Click += new EventHandler(this.ButtonX1_Click);
                 }
             }
         }

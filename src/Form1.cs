@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -234,14 +233,8 @@ namespace MW2_CFG_Menu_Maker_V3
         private void Form1_Load(object sender, EventArgs e)
         {
             Show();
-            object voice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
-            object[] arguments = new object[] { TalkTime.Text };
-            bool[] copyBack = new bool[] { true };
-            NewLateBinding.LateCall(voice, null, "speak", arguments, null, null, copyBack, true);
-            if (copyBack[0])
-            {
-                TalkTime.Text = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(arguments[0]), typeof(string));
-            }
+            object voice = Interaction.CreateObject("sapi.spvoice", "");
+            NewLateBinding.LateCall(voice, null, "speak", new object[] { TalkTime.Text }, null, null, null, true);
         }
     }
 }
