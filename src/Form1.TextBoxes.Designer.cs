@@ -1,10 +1,5 @@
-using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using System.IO.Ports;
 
 namespace MW2_CFG_Menu_Maker_V3
 {
